@@ -37,6 +37,7 @@ namespace Control.Controls
         public Resizer()
         {
             DragLeave += Resizer_DragLeave;
+            DragStarted += Resizer_DragStarted;
             DragDelta += Resizer_DragDelta;
 
             // Manipulation must be enabled, or ManipulationDelta is never raised for touch input
