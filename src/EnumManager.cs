@@ -19,14 +19,17 @@ namespace Control
             /// <summary>
             /// ダーク
             /// </summary>
+            [ThemesResourceDictionary("pack://application:,,,/Control;component/Themes/Dark.xaml", UriKind.Absolute)]
             Dark,
             /// <summary>
             /// 白黒
             /// </summary>
+            [ThemesResourceDictionary("pack://application:,,,/Control;component/Themes/BW.xaml", UriKind.Absolute)]
             BW,
             /// <summary>
             /// ライト
             /// </summary>
+            [ThemesResourceDictionary("pack://application:,,,/Control;component/Themes/Light.xaml", UriKind.Absolute)]
             Light,
         }
 

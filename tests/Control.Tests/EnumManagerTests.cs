@@ -25,6 +25,18 @@ namespace Control.Tests
         }
 
         [Fact]
+        public void GetThemesSource_GivesEachThemeItsOwnDictionary()
+        {
+            Assert.Equal("pack://application:,,,/Control;component/Themes/Dark.xaml", GetThemesSource(Themes.Dark));
+            Assert.Equal("pack://application:,,,/Control;component/Themes/BW.xaml", GetThemesSource(Themes.BW));
+            Assert.Equal("pack://application:,,,/Control;component/Themes/Light.xaml", GetThemesSource(Themes.Light));
+            foreach (Themes theme in Enum.GetValues(typeof(Themes)))
+            {
+                Assert.Equal(UriKind.Absolute, GetThemesSourceUriKind(theme));
+            }
+        }
+
+        [Fact]
         public void MessageDialog_GivesTitleAndIcon()
         {
             Assert.Equal("Warning", GetMessageDialogTitle(MessageDialogType.Warning));
