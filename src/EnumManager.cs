@@ -478,7 +478,7 @@ namespace Control
             /// [アプリケーション][共通]
             /// </summary>
             [DarkThemeKey("MC-07")]
-            [LightThemeKey("MC-19")]
+            [LightThemeKey("MC-09")]
             [BWThemeKey("MC-04")]
             Text1_Disable,
             /// <summary>
@@ -761,7 +761,7 @@ namespace Control
             /// [アプリケーション][共通][ドロップダウンリスト][リスト領域オープン中][枠線の色]
             /// </summary>
             [DarkThemeKey("MC-07")]
-            [LightThemeKey("MC-19")]
+            [LightThemeKey("MC-09")]
             [BWThemeKey("MC-04")]
             DropdownList_ListOpen_BorderStrokeColor,
             /// <summary>

@@ -57,40 +57,40 @@ namespace Control.Controls
             // marked handled below.
             if (DataContext is FrameworkElement element)
             {
-                // This passes CumulativeManipulation, the total translation since the manipulation
-                // began, whereas the drag handler passes the change reported by each DragDelta.
+                // This passes DeltaManipulation, the translation since the last event, as the drag
+                // handler passes the change reported by each DragDelta.
                 switch (ThumbDirection)
                 {
                     // Corners call one vertical and one horizontal helper, and each clamps
                     // separately, so one axis can stop at its minimum while the other keeps
                     // changing.
                     case ResizeDirections.TopLeft:
-                        ResizeTop(e.CumulativeManipulation.Translation.Y, element);
-                        ResizeLeft(e.CumulativeManipulation.Translation.X, element);
+                        ResizeTop(e.DeltaManipulation.Translation.Y, element);
+                        ResizeLeft(e.DeltaManipulation.Translation.X, element);
                         break;
                     case ResizeDirections.Top:
-                        ResizeTop(e.CumulativeManipulation.Translation.Y, element);
+                        ResizeTop(e.DeltaManipulation.Translation.Y, element);
                         break;
                     case ResizeDirections.TopRight:
-                        ResizeTop(e.CumulativeManipulation.Translation.Y, element);
-                        ResizeRight(e.CumulativeManipulation.Translation.X, element);
+                        ResizeTop(e.DeltaManipulation.Translation.Y, element);
+                        ResizeRight(e.DeltaManipulation.Translation.X, element);
                         break;
                     case ResizeDirections.Right:
-                        ResizeRight(e.CumulativeManipulation.Translation.X, element);
+                        ResizeRight(e.DeltaManipulation.Translation.X, element);
                         break;
                     case ResizeDirections.BottomRight:
-                        ResizeBottom(e.CumulativeManipulation.Translation.Y, element);
-                        ResizeRight(e.CumulativeManipulation.Translation.X, element);
+                        ResizeBottom(e.DeltaManipulation.Translation.Y, element);
+                        ResizeRight(e.DeltaManipulation.Translation.X, element);
                         break;
                     case ResizeDirections.Bottom:
-                        ResizeBottom(e.CumulativeManipulation.Translation.Y, element);
+                        ResizeBottom(e.DeltaManipulation.Translation.Y, element);
                         break;
                     case ResizeDirections.BottomLeft:
-                        ResizeBottom(e.CumulativeManipulation.Translation.Y, element);
-                        ResizeLeft(e.CumulativeManipulation.Translation.X, element);
+                        ResizeBottom(e.DeltaManipulation.Translation.Y, element);
+                        ResizeLeft(e.DeltaManipulation.Translation.X, element);
                         break;
                     case ResizeDirections.Left:
-                        ResizeLeft(e.CumulativeManipulation.Translation.X, element);
+                        ResizeLeft(e.DeltaManipulation.Translation.X, element);
                         break;
                 }
             }

@@ -16,6 +16,16 @@ namespace Control.Tests
             Assert.Equal("MC-05", GetThemeKey(OsaColorKey.Header_Background, Themes.Light));
             Assert.Equal("MC-01", GetThemeKey(OsaColorKey.Header_Background, Themes.BW));
             Assert.Equal("MC-02", GetThemeKey(OsaColorKey.Header_Background, (Themes)99));
+
+            // Every key that a theme gives must name a defined OSA colour.
+            var colorKeys = Array.ConvertAll((OsaColor[])Enum.GetValues(typeof(OsaColor)), GetOsaColorKey);
+            foreach (OsaColorKey osaColorKey in Enum.GetValues(typeof(OsaColorKey)))
+            {
+                foreach (Themes theme in Enum.GetValues(typeof(Themes)))
+                {
+                    Assert.Contains(GetThemeKey(osaColorKey, theme), colorKeys);
+                }
+            }
         }
 
         [Fact]
