@@ -64,8 +64,8 @@ namespace Control
         [AttributeUsage(AttributeTargets.Field)]
         private class DisplayAttribute : Attribute
         {
-            public string Dislplay { get; }
-            public DisplayAttribute(string display) => Dislplay = display;
+            public string Display { get; }
+            public DisplayAttribute(string display) => Display = display;
         }
 
         /// <summary>
@@ -1367,7 +1367,7 @@ namespace Control
         /// <returns></returns>
         public static string GetThemesSource(Themes theme)
         {
-            string returnKey = null;
+            string source = null;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in theme.GetType().GetField(theme.ToString()).GetCustomAttributesData())
@@ -1376,12 +1376,12 @@ namespace Control
                 if (attrdata.AttributeType == typeof(ThemesResourceDictionaryAttribute))
                 {
                     var arguments = attrdata.ConstructorArguments?.ToList();
-                    returnKey = arguments?.FirstOrDefault().Value as string;
+                    source = arguments?.FirstOrDefault().Value as string;
                     break;
                 }
             }
 
-            return returnKey;
+            return source;
         }
 
         /// <summary>
@@ -1391,7 +1391,7 @@ namespace Control
         /// <returns></returns>
         public static UriKind GetThemesSourceUriKind(Themes theme)
         {
-            var returnKey = UriKind.RelativeOrAbsolute;
+            var uriKind = UriKind.RelativeOrAbsolute;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in theme.GetType().GetField(theme.ToString()).GetCustomAttributesData())
@@ -1400,12 +1400,12 @@ namespace Control
                 if (attrdata.AttributeType == typeof(ThemesResourceDictionaryAttribute))
                 {
                     var arguments = attrdata.ConstructorArguments?.ToList();
-                    returnKey = (UriKind)arguments?.LastOrDefault().Value;
+                    uriKind = (UriKind)arguments?.LastOrDefault().Value;
                     break;
                 }
             }
 
-            return returnKey;
+            return uriKind;
         }
 
         /// <summary>
@@ -1415,7 +1415,7 @@ namespace Control
         /// <returns></returns>
         public static string GetStatusDialogTitle(StatusDialogType dialogType)
         {
-            string getDisplayName = null;
+            string title = null;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in dialogType.GetType().GetField(dialogType.ToString()).GetCustomAttributesData())
@@ -1424,12 +1424,12 @@ namespace Control
                 if (attrdata.AttributeType == typeof(DisplayAttribute))
                 {
                     var arguments = attrdata.ConstructorArguments?.ToList();
-                    getDisplayName = arguments?.FirstOrDefault().Value as string;
+                    title = arguments?.FirstOrDefault().Value as string;
                     break;
                 }
             }
 
-            return getDisplayName;
+            return title;
         }
         /// <summary>
         /// 指定されたStatusDialogタイプのアイコンのファイルパス取得
@@ -1438,7 +1438,7 @@ namespace Control
         /// <returns></returns>
         public static string GetStatusDialogIconSource(StatusDialogType dialogType)
         {
-            string getDisplayName = null;
+            string iconSource = null;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in dialogType.GetType().GetField(dialogType.ToString()).GetCustomAttributesData())
@@ -1447,12 +1447,12 @@ namespace Control
                 if (attrdata.AttributeType == typeof(IconAttribute))
                 {
                     var arguments = attrdata.ConstructorArguments?.ToList();
-                    getDisplayName = arguments?.FirstOrDefault().Value as string;
+                    iconSource = arguments?.FirstOrDefault().Value as string;
                     break;
                 }
             }
 
-            return getDisplayName;
+            return iconSource;
         }
 
         /// <summary>
@@ -1462,7 +1462,7 @@ namespace Control
         /// <returns></returns>
         public static UriKind GetStatusDialogIconSourceUriKind(StatusDialogType dialogType)
         {
-            var returnKey = UriKind.RelativeOrAbsolute;
+            var uriKind = UriKind.RelativeOrAbsolute;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in dialogType.GetType().GetField(dialogType.ToString()).GetCustomAttributesData())
@@ -1471,12 +1471,12 @@ namespace Control
                 if (attrdata.AttributeType == typeof(IconAttribute))
                 {
                     var arguments = attrdata.ConstructorArguments?.ToList();
-                    returnKey = (UriKind)arguments?.LastOrDefault().Value;
+                    uriKind = (UriKind)arguments?.LastOrDefault().Value;
                     break;
                 }
             }
 
-            return returnKey;
+            return uriKind;
         }
 
         /// <summary>
@@ -1486,7 +1486,7 @@ namespace Control
         /// <returns></returns>
         public static SolidColorBrush GetStatusDialogLineColor(StatusDialogType dialogType)
         {
-            SolidColorBrush getDisplayName = null;
+            SolidColorBrush lineColor = null;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in dialogType.GetType().GetField(dialogType.ToString()).GetCustomAttributesData())
@@ -1501,12 +1501,12 @@ namespace Control
                     var g = (byte)arguments[1].Value;
                     var b = (byte)arguments[2].Value;
 
-                    getDisplayName = new SolidColorBrush(Color.FromRgb(r, g, b));
+                    lineColor = new SolidColorBrush(Color.FromRgb(r, g, b));
                     break;
                 }
             }
 
-            return getDisplayName;
+            return lineColor;
         }
 
         /// <summary>
@@ -1516,7 +1516,7 @@ namespace Control
         /// <returns></returns>
         public static string GetMessageDialogTitle(MessageDialogType dialogType)
         {
-            string getDisplayName = null;
+            string title = null;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in dialogType.GetType().GetField(dialogType.ToString()).GetCustomAttributesData())
@@ -1525,12 +1525,12 @@ namespace Control
                 if (attrdata.AttributeType == typeof(DisplayAttribute))
                 {
                     var arguments = attrdata.ConstructorArguments?.ToList();
-                    getDisplayName = arguments?.FirstOrDefault().Value as string;
+                    title = arguments?.FirstOrDefault().Value as string;
                     break;
                 }
             }
 
-            return getDisplayName;
+            return title;
         }
 
         /// <summary>
@@ -1540,7 +1540,7 @@ namespace Control
         /// <returns></returns>
         public static string GetMessageDialogIconSource(MessageDialogType dialogType)
         {
-            string getDisplayName = null;
+            string iconSource = null;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in dialogType.GetType().GetField(dialogType.ToString()).GetCustomAttributesData())
@@ -1549,12 +1549,12 @@ namespace Control
                 if (attrdata.AttributeType == typeof(IconAttribute))
                 {
                     var arguments = attrdata.ConstructorArguments?.ToList();
-                    getDisplayName = arguments?.FirstOrDefault().Value as string;
+                    iconSource = arguments?.FirstOrDefault().Value as string;
                     break;
                 }
             }
 
-            return getDisplayName;
+            return iconSource;
         }
 
         /// <summary>
@@ -1564,7 +1564,7 @@ namespace Control
         /// <returns></returns>
         public static UriKind GetMessageDialogIconSourceUriKind(MessageDialogType dialogType)
         {
-            var returnKey = UriKind.RelativeOrAbsolute;
+            var uriKind = UriKind.RelativeOrAbsolute;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in dialogType.GetType().GetField(dialogType.ToString()).GetCustomAttributesData())
@@ -1573,12 +1573,12 @@ namespace Control
                 if (attrdata.AttributeType == typeof(IconAttribute))
                 {
                     var arguments = attrdata.ConstructorArguments?.ToList();
-                    returnKey = (UriKind)arguments?.LastOrDefault().Value;
+                    uriKind = (UriKind)arguments?.LastOrDefault().Value;
                     break;
                 }
             }
 
-            return returnKey;
+            return uriKind;
         }
 
         /// <summary>
@@ -1588,7 +1588,7 @@ namespace Control
         /// <returns></returns>
         public static SolidColorBrush GetMessageDialogLineColor(MessageDialogType dialogType)
         {
-            SolidColorBrush getDisplayName = null;
+            SolidColorBrush lineColor = null;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in dialogType.GetType().GetField(dialogType.ToString()).GetCustomAttributesData())
@@ -1603,12 +1603,12 @@ namespace Control
                     var g = (byte)arguments[1].Value;
                     var b = (byte)arguments[2].Value;
 
-                    getDisplayName = new SolidColorBrush(Color.FromRgb(r, g, b));
+                    lineColor = new SolidColorBrush(Color.FromRgb(r, g, b));
                     break;
                 }
             }
 
-            return getDisplayName;
+            return lineColor;
         }
 
         /// <summary>
@@ -1618,7 +1618,7 @@ namespace Control
         /// <returns></returns>
         public static Color GetOsaColor(OsaColor osaColor)
         {
-            Color getDisplayName = Colors.Transparent;
+            Color color = Colors.Transparent;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in osaColor.GetType().GetField(osaColor.ToString()).GetCustomAttributesData())
@@ -1633,12 +1633,12 @@ namespace Control
                     var g = (byte)arguments[1].Value;
                     var b = (byte)arguments[2].Value;
 
-                    getDisplayName = Color.FromRgb(r, g, b);
+                    color = Color.FromRgb(r, g, b);
                     break;
                 }
             }
 
-            return getDisplayName;
+            return color;
         }
 
         /// <summary>
@@ -1648,17 +1648,17 @@ namespace Control
         /// <returns></returns>
         public static Color GetOsaColor(object key)
         {
-            Color getDisplayName = Colors.Transparent;
+            Color matchedColor = Colors.Transparent;
             var colors = (OsaColor[])Enum.GetValues(typeof(OsaColor));
             foreach (var color in colors)
             {
                 if (key.ToString() == GetOsaColorKey(color).ToString())
                 {
-                    getDisplayName = GetOsaColor(color);
+                    matchedColor = GetOsaColor(color);
                 }
             }
 
-            return getDisplayName;
+            return matchedColor;
         }
 
         /// <summary>
@@ -1668,7 +1668,7 @@ namespace Control
         /// <returns></returns>
         public static object GetOsaColorKey(OsaColor osaColor)
         {
-            object getDisplayName = null;
+            object key = null;
 
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
             foreach (var attrdata in osaColor.GetType().GetField(osaColor.ToString()).GetCustomAttributesData())
@@ -1677,12 +1677,12 @@ namespace Control
                 if (attrdata.AttributeType == typeof(KeyAttribute))
                 {
                     var arguments = attrdata.ConstructorArguments?.ToList();
-                    getDisplayName = arguments?.FirstOrDefault().Value;
+                    key = arguments?.FirstOrDefault().Value;
                     break;
                 }
             }
 
-            return getDisplayName;
+            return key;
         }
 
         /// <summary>
@@ -1694,19 +1694,19 @@ namespace Control
         public static object GetThemeKey(OsaColorKey osaColorKey, Themes themes)
         {
             //対象列挙型の要素が持つすべての属性(Attribute)をループする
-            object getDisplayName = null;
+            object themeKey = null;
             Type keyAttribute = GetKeyAttributeFromTheme(themes);
             foreach (var attrdata in osaColorKey.GetType().GetField(osaColorKey.ToString()).GetCustomAttributesData())
             {
                 // ターゲット属性のAttribute情報である（決められたクラスに属している？）か問い合わせる
                 if (attrdata.AttributeType == keyAttribute)
                 {
-                    getDisplayName = attrdata.ConstructorArguments?.FirstOrDefault().Value;
+                    themeKey = attrdata.ConstructorArguments?.FirstOrDefault().Value;
                     break;
                 }
             }
 
-            return getDisplayName;
+            return themeKey;
         }
 
         /// <summary>
