@@ -29,11 +29,11 @@ namespace Control.Actions
             if (TargetSelectorUnSelectAll == null) return;
             // Selectors that are not a ListBox are ignored. UpdateLayout runs a layout pass
             // synchronously before focus is requested.
-            if (TargetSelectorUnSelectAll is ListBox)
+            if (TargetSelectorUnSelectAll is ListBox listBox)
             {
-                ((ListBox)TargetSelectorUnSelectAll).UnselectAll();
-                ((ListBox)TargetSelectorUnSelectAll).UpdateLayout();
-                ((ListBox)TargetSelectorUnSelectAll).Focus();
+                listBox.UnselectAll();
+                listBox.UpdateLayout();
+                listBox.Focus();
             }
         }
     }

@@ -26,11 +26,11 @@ namespace Control.Actions
             // Only a ListBox target is acted on, and other selectors are ignored.
             // ListBox.SelectAll throws when SelectionMode is Single, so the target must allow
             // multiple selection.
-            if (TargetSelector is ListBox)
+            if (TargetSelector is ListBox listBox)
             {
-                ((ListBox)TargetSelector).SelectAll();
-                ((ListBox)TargetSelector).UpdateLayout();
-                ((ListBox)TargetSelector).Focus();
+                listBox.SelectAll();
+                listBox.UpdateLayout();
+                listBox.Focus();
             }
         }
     }
