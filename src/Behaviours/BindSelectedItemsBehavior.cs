@@ -15,24 +15,24 @@ namespace Control.Behaviours
     public class BindSelectedItemsBehavior : Behavior<ListBox>
     {
         public static DependencyProperty SelectedItemsProperty =
-            DependencyProperty.Register("SelectedItems", typeof(System.Collections.IList), typeof(Control.Behaviours.BindSelectedItemsBehavior), new PropertyMetadata(default));
+            DependencyProperty.Register("SelectedItems", typeof(System.Collections.IList), typeof(BindSelectedItemsBehavior), new PropertyMetadata(default));
 
         protected override void OnAttached()
         {
             base.OnAttached();
-            ListBox grid = AssociatedObject;
-            if (grid != null)
+            ListBox listBox = AssociatedObject;
+            if (listBox != null)
             {
-                grid.SelectionChanged += grid_SelectionChanged;
+                listBox.SelectionChanged += ListBox_SelectionChanged;
             }
         }
 
         protected override void OnDetaching()
         {
-            ListBox grid = AssociatedObject;
-            if (grid != null)
+            ListBox listBox = AssociatedObject;
+            if (listBox != null)
             {
-                grid.SelectionChanged -= grid_SelectionChanged;
+                listBox.SelectionChanged -= ListBox_SelectionChanged;
             }
             base.OnDetaching();
         }
@@ -47,7 +47,7 @@ namespace Control.Behaviours
         /// SelectedItems must hold a non-null list before the first selection change. Items are
         /// added without checking whether the list already contains them.
         /// </summary>
-        private void grid_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void ListBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             foreach (var item in e.AddedItems)
             {

@@ -11,7 +11,7 @@ namespace Control.Controls.Events.EventArgs
     {
 
         public EnterClickRoutedEventArgs(RoutedEvent routedEvent, object source) :
-            base(routedEvent, source) { ;}
+            base(routedEvent, source) { }
 
         public object Value { set; get; }
     }

@@ -11,7 +11,7 @@ namespace Control.Controls.Events.EventArgs
     {
 
         public InputUpdatedRoutedEventArgs(RoutedEvent routedEvent, object source) :
-            base(routedEvent, source) { ;}
+            base(routedEvent, source) { }
 
         public string Input { set; get; }
     }
